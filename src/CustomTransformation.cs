@@ -34,7 +34,7 @@ namespace AIS2.CustomTransformations
 
 				// This resolves to the assembly holding this class, so the model resource has to
 				// be embedded in this project.
-				return global::System.Reflection.Assembly.GetExecutingAssembly();
+				return Assembly.GetExecutingAssembly();
 			}
 		}
 		
